@@ -1,0 +1,1 @@
+namespace ZENTEVEL.BE{public class QuoteInterestType{public int InterestID{get;set;}public string InterestType{get;set;}public int TypeCount{get;set;}public decimal EstimatedSale{get;set;}public QuoteInterestType(){this.InterestID=0;this.TypeCount=0;this.InterestType=string.Empty;this.EstimatedSale=0;}}}

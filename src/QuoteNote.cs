@@ -1,0 +1,1 @@
+namespace ZENTEVEL.BE{public class QuoteNote{public int QuotationNoteID{get;set;}public int QuotationID{get;set;}public string Notes{get;set;}public string CreatedBy{get;set;}public string CreatedOn{get;set;}}}

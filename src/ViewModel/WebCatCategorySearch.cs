@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace ZENTEVEL.BE.ViewModel
+{
+    /// <summary>
+    /// Category search form. APMOBJSTAGE defaults to 2, and CategoryList always begins with a
+    /// "Select Category" entry whose CategoryID is 0.
+    /// </summary>
+    public class WebCatCategorySearch
+    {
+        [DisplayFormat(ConvertEmptyStringToNull = false)]
+        public string CategoryName { get; set; }
+        [DisplayFormat(ConvertEmptyStringToNull = false)]
+        public string SubCategoryName { get; set; }
+        public int? APMOBJECTTYPEID { get; set; }
+        public int? APMOBJSTAGE { get; set; }
+        /// <summary>
+        /// Required on a non-nullable int is always met, because the value is never null; 0 is the
+        /// placeholder "Select Category" entry.
+        /// </summary>
+        [Required]
+        public int CategoryID { get; set; }
+        private List<Categories> _categories = new List<Categories>();
+
+        /// <summary>
+        /// The getter inserts the placeholder into the stored list on every read. Reading it twice
+        /// leaves two placeholders, so read it once per render.
+        /// </summary>
+        public List<Categories> CategoryList
+        {
+            get
+            {
+                Categories objCategories = new Categories(){CategoryID= 0, Name ="Select Category"};
+                if (_categories != null)
+                {
+                    _categories.Insert(0, objCategories);
+                }
+                else
+                {
+                    // A null list assigned through the setter is replaced with a list holding only
+                    // the placeholder.
+                    _categories = new List<Categories>();
+                    _categories.Add(objCategories);
+                }
+                
+                return _categories;
+            }
+            set
+            {
+                _categories = value;
+                
+            }
+        }
+
+        [Required]
+        public int SubCategoryID { get; set; }
+        public List<SubCategories> SubCategories { get; set; }
+
+        /// <summary>
+        /// Public field, not a property, so model binding does not fill it; the constructor makes
+        /// sure it is never null.
+        /// </summary>
+        public List<ObjectStatus> lstObjectStatus;
+
+        public WebCatCategorySearch()
+        {
+            this.APMOBJSTAGE = 2;
+            lstObjectStatus = new List<ObjectStatus>();
+        }
+    }
+}
