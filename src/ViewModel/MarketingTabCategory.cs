@@ -67,4 +67,26 @@ namespace ZENTEVEL.BE.ViewModel
             IsSelectAll = false;
         }
     }
+
+    /// <summary>
+    /// One subcategory shown against one contact. IsSelected starts false, so by default an entry
+    /// is shown as not chosen.
+    /// </summary>
+    public class ContactSubCategory
+    {
+        public int SubCategoryID { get; set; }
+        public string SubCategoryName { get; set; }
+        public int CategoryID { get; set; }
+        public int ContactID { get; set; }
+        public bool IsSelected { get; set; }
+
+        public ContactSubCategory()
+        {
+            SubCategoryID = 0;
+            SubCategoryName = string.Empty;
+            CategoryID = 0;
+            ContactID = 0;
+            IsSelected = false;
+        }
+    }
 }

@@ -25,7 +25,7 @@ namespace ZENTEVEL.BE.ViewModel
         public ContactViewModel DealerDetails { get; set; }
 
         public List<QuoteNote> lsNotes;
-        public GetUserDetails SalesUserDetails { get; set; }
+        public UserBE SalesUserDetails { get; set; }
 
         public QuoteViewModel()
         {
@@ -36,7 +36,7 @@ namespace ZENTEVEL.BE.ViewModel
             inetrestTypes = new List<QuoteInterestType>();
             QuoteItems = new List<QuoteItem>();
             lsNotes = new List<QuoteNote>();
-            SalesUserDetails = new GetUserDetails();
+            SalesUserDetails = new UserBE();
         }
     }
 }

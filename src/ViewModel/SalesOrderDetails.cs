@@ -1,5 +1,5 @@
 using ZENTEVEL.BE.Models;
-using System; using ZENTEVEL.Common;
+using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using ZENTEVEL.BE.Models;
-using ZENTEVEL.Common;
 
 namespace ZENTEVEL.BE.ViewModel
 {

@@ -9,7 +9,7 @@ namespace ZENTEVEL.BE.ViewModel
     /// </summary>
     public class UpdateUserDetails
     {
-        private GetUserDetails _objUserDetails;
+        private UserBE _objUserDetails;
 
         [Display(Name = "User Roles")]
         [Required]
@@ -19,13 +19,13 @@ namespace ZENTEVEL.BE.ViewModel
         /// Created the first time it is read, so a read never returns null. Setting it to null only
         /// makes the next read create a new one.
         /// </summary>
-        public GetUserDetails objUserDetails
+        public UserBE objUserDetails
         {
             get
             {
                 if (_objUserDetails == null)
                 {
-                    _objUserDetails = new GetUserDetails();
+                    _objUserDetails = new UserBE();
                 }
                 return _objUserDetails;
             }

@@ -36,6 +36,6 @@ namespace ZENTEVEL.BE.ViewModel
         /// <summary>
         /// No default, so this stays null until results are assigned.
         /// </summary>
-        public List<ZENTEVEL.BE.ItemDetails> ItemDetails { get; set; }
+        public List<ItemDetails> ItemDetails { get; set; }
     }
 }
