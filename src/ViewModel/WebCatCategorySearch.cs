@@ -24,27 +24,21 @@ namespace ZENTEVEL.BE.ViewModel
         private List<Categories> _categories = new List<Categories>();
 
         /// <summary>
-        /// The getter inserts the placeholder into the stored list on every read. Reading it twice
-        /// leaves two placeholders, so read it once per render.
+        /// A new list is built on every read: the placeholder first, then the stored categories, or
+        /// the placeholder alone when the stored list is null. The stored list is left unchanged.
         /// </summary>
         public List<Categories> CategoryList
         {
             get
             {
                 Categories objCategories = new Categories(){CategoryID= 0, Name ="Select Category"};
+                List<Categories> items = new List<Categories>() { objCategories };
                 if (_categories != null)
                 {
-                    _categories.Insert(0, objCategories);
-                }
-                else
-                {
-                    // A null list assigned through the setter is replaced with a list holding only
-                    // the placeholder.
-                    _categories = new List<Categories>();
-                    _categories.Add(objCategories);
+                    items.AddRange(_categories);
                 }
                 
-                return _categories;
+                return items;
             }
             set
             {
