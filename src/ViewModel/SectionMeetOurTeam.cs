@@ -22,10 +22,11 @@ namespace ZENTEVEL.BE.ViewModel {
         /// </summary>
         public List<MeetOurTeamStaffCategoryBE> MeetOurTeamStaffCategories {
             get { return _lsMeetOurTeamStaffCategory;}
-            // Setting this property copies each incoming item into a new object and appends it.
-            // Entries already in the list stay, so setting it twice with 2 items each leaves 4. A
+            // Setting this property replaces the list with a copy of each incoming item, so setting
+            // it twice with 2 items each leaves 2, and the getter's own list can be assigned back. A
             // null value throws.
             set {
+                _lsMeetOurTeamStaffCategory = new List<MeetOurTeamStaffCategoryBE>();
                 foreach (MeetOurTeamStaffCategoryBE meetOurTeamStaffCategory in value) {
                     MeetOurTeamStaffCategoryBE objMeetOurTeamStaffCategory = new MeetOurTeamStaffCategoryBE();
                     objMeetOurTeamStaffCategory.ID = meetOurTeamStaffCategory.ID;

@@ -20,5 +20,25 @@ namespace ZENTEVEL.BE.Tests
 
             Assert.Equal(new[] { "Select Static Page|0|selected", "About Us|3", "Services|7" }, Items(model.StaticPageList));
         }
+
+        [Fact]
+        public void StaffCategoriesAssignedReplaceTheStoredOnes()
+        {
+            var team = new SectionMeetOurTeam();
+            team.MeetOurTeamStaffCategories = new List<MeetOurTeamStaffCategoryBE>
+            {
+                new MeetOurTeamStaffCategoryBE { ID = 1, MeetOurTeamSectionID = 2, StaticPageSectionID = 3, StaffCategoryID = 4, StaffCategoryName = "Sales" },
+                new MeetOurTeamStaffCategoryBE { StaffCategoryID = 5, StaffCategoryName = "Service" }
+            };
+            team.MeetOurTeamStaffCategories = team.MeetOurTeamStaffCategories;
+
+            Assert.Equal(new[] { "1 2 3 4 Sales", "0 0 0 5 Service" }, team.MeetOurTeamStaffCategories
+                .Select(c => $"{c.ID} {c.MeetOurTeamSectionID} {c.StaticPageSectionID} {c.StaffCategoryID} {c.StaffCategoryName}"));
+
+            team.MeetOurTeamStaffCategories = new List<MeetOurTeamStaffCategoryBE> { new MeetOurTeamStaffCategoryBE { StaffCategoryID = 6, StaffCategoryName = null } };
+            var only = Assert.Single(team.MeetOurTeamStaffCategories);
+            Assert.Equal(6, only.StaffCategoryID);
+            Assert.Equal("", only.StaffCategoryName);
+        }
     }
 }
