@@ -111,11 +111,7 @@ namespace ZENTEVEL.BE
         [Description("Meet Our Team")]
         MeetOurTeam = 8,
 
-        /// <summary>
-        /// The Description text ends with a trailing space, which appears as is wherever it is
-        /// shown.
-        /// </summary>
-        [Description("Full Width Video ")]
+        [Description("Full Width Video")]
         FullWidthVideo = 9
 
     }

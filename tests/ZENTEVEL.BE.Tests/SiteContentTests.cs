@@ -40,5 +40,16 @@ namespace ZENTEVEL.BE.Tests
             Assert.Equal(6, only.StaffCategoryID);
             Assert.Equal("", only.StaffCategoryName);
         }
+
+        [Fact]
+        public void SectionTypeNamesHaveNoStraySpaces()
+        {
+            var names = Enum.GetValues(typeof(SectionTypes)).Cast<SectionTypes>().ToDictionary(t => t, t =>
+                ((DescriptionAttribute)typeof(SectionTypes).GetField(t.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false)[0]).Description);
+
+            Assert.Equal(9, names.Count);
+            Assert.All(names.Values, name => Assert.Equal(name.Trim(), name));
+            Assert.Equal("Full Width Video", names[SectionTypes.FullWidthVideo]);
+        }
     }
 }
