@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Web.Mvc;
 using ZENTEVEL.BE;
 using ZENTEVEL.BE.ViewModel;
 
@@ -17,17 +18,8 @@ namespace Example
             var pages = new StaticPageViewModel();
             pages.StaticPages.Add(new StaticPage { PageID = 1, PageName = "About Us" });
             pages.StaticPages.Add(new StaticPage { PageID = 2, PageName = "Services" });
-            Console.WriteLine("Static pages:");
-            foreach (var item in pages.StaticPageList)
-            {
-                Console.WriteLine("  {0} = {1}{2}", item.Value, item.Text, item.Selected ? " (selected)" : "");
-            }
-
-            Console.WriteLine("Lead statuses:");
-            foreach (var item in new SellYourEquipmentViewModel().listStatus)
-            {
-                Console.WriteLine("  {0} = {1}{2}", item.Value, item.Text, item.Selected ? " (selected)" : "");
-            }
+            Print("Static pages:", pages.StaticPageList);
+            Print("Lead statuses:", new SellYourEquipmentViewModel().listStatus);
 
             var quote = new Quote { CustomerComments = "Please quote the lathe." };
             var results = new List<ValidationResult>();
@@ -36,6 +28,15 @@ namespace Example
             foreach (var result in results)
             {
                 Console.WriteLine("  " + result.ErrorMessage);
+            }
+        }
+
+        static void Print(string title, IEnumerable<SelectListItem> items)
+        {
+            Console.WriteLine(title);
+            foreach (var item in items)
+            {
+                Console.WriteLine("  {0} = {1}{2}", item.Value, item.Text, item.Selected ? " (selected)" : "");
             }
         }
     }
