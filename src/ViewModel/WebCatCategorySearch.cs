@@ -24,8 +24,8 @@ namespace ZENTEVEL.BE.ViewModel
         private List<Categories> _categories = new List<Categories>();
 
         /// <summary>
-        /// A new list is built on every read: the placeholder first, then the stored categories, or
-        /// the placeholder alone when the stored list is null. The stored list is left unchanged.
+        /// A new list is built on every read: the placeholder first, then the stored categories. The
+        /// placeholder is never added to the stored list.
         /// </summary>
         public List<Categories> CategoryList
         {
@@ -36,6 +36,12 @@ namespace ZENTEVEL.BE.ViewModel
                 if (_categories != null)
                 {
                     items.AddRange(_categories);
+                }
+                else
+                {
+                    // A null list assigned through the setter is replaced with an empty list, so the
+                    // placeholder is returned alone.
+                    _categories = new List<Categories>();
                 }
                 
                 return items;
